@@ -1,0 +1,9 @@
+using UnityEngine;
+
+public class Cell : MonoBehaviour
+{
+    public void Destroy()
+    {
+        gameObject.SetActive(false);
+    }
+}
