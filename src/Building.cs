@@ -39,7 +39,7 @@ public abstract class Building : MonoBehaviour
     public virtual string GetUpgradeInfo()
     {
         // Cost grows linearly with level; upgradeCost 100 at level 3 gives "3 300".
-        return string.Format($"{level} {upgradeCost * level}");
+        return $"{level} {upgradeCost * level}";
     }
 
     public void Repair()
